@@ -1,4 +1,4 @@
-// The engine's part: creates the panel and sends it pointer events, as Unity would.
+// The engine's part: creates the panel and sends it pointer events.
 using System;
 using UnityEngine;
 using TaltaNex;
@@ -11,5 +11,6 @@ panel.OnPointerUp (null);
 CameraMgr.Instance.OnPointerDown (null);
 panel.OnPointerDown (null);
 panel.OnPointerUp (null);
+new PanelExt ().OnPointerUp (null);
 Console.WriteLine ("camera up, scale " + panel.GetTrans ().localScale.x);
 CameraMgr.Instance.OnPointerUp (null);

@@ -24,8 +24,8 @@ namespace TaltaNex {
         public void OnPointerUp (UnityEngine.EventSystems.PointerEventData eventData) {
             if (CameraMgr.Instance.IsButtonDown ()) {
                 // While a camera touch is held, the scale reset and pointerUp run only after that
-                // touch ends, stored under the "panelExt" key.
-                CameraMgr.Instance.afterTouchFunc["panelExt"] = () => {
+                // touch ends, stored under this panel's key.
+                CameraMgr.Instance.afterTouchFunc["panelExt" + GetHashCode ()] = () => {
                     transform.localScale = Vector3.one;
                     if (pointerUp != null)
                         pointerUp (eventData);

@@ -5,8 +5,8 @@ namespace UnityEngine {
     public class HideInInspector : Attribute { }
 
     public struct Vector3 {
-        public float x, y, z;
-        public static Vector3 one = new Vector3 { x = 1, y = 1, z = 1 };
+        public float x;
+        public static Vector3 one = new Vector3 { x = 1 };
     }
 
     public class Transform {
