@@ -29,8 +29,7 @@ namespace TaltaNex {
                     transform.localScale = Vector3.one;
                     if (pointerUp != null)
                         pointerUp (eventData);
-                }
-                ;
+                };
             } else {
                 transform.localScale = Vector3.one;
                 if (pointerUp != null)
